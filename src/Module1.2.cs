@@ -1,4 +1,3 @@
-using Pbx;
 using SConfigStore;
 using SConfigStore.SIppbxServer;
 using SConfigStore.SPortManager;

@@ -1,4 +1,3 @@
-using IpPbxCDSClientLib;
 using SConfigStore.SUsers;
 
 unsafe partial class Module1
@@ -763,5 +762,15 @@ unsafe partial class Module1
         ankx((CMObject*)o, (CMObject*)r);
 
         return o;
+    }
+
+    /// <summary>
+    /// The copy assignment that every helper above goes through: it copies the header of the source
+    /// r into the target o. Neither pointer is checked, and an object assigned to itself keeps its
+    /// header.
+    /// </summary>
+    internal static void ankx(CMObject* o, CMObject* r)
+    {
+        *o = *r;
     }
 }
