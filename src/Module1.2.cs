@@ -1,4 +1,3 @@
-using SConfigStore;
 using SConfigStore.SIppbxServer;
 using SConfigStore.SPortManager;
 using SConfigStore.SPhoneClient;

@@ -1,5 +1,3 @@
-using SConfigStore.SUsers;
-
 unsafe partial class Module1
 {
     /// <summary>
@@ -297,9 +295,9 @@ unsafe partial class Module1
     }
 
   /// <summary>
-  /// From here on, the SUsers types follow the same pattern. The file imports SConfigStore.SUsers,
-  /// yet every signature still spells out the full namespace. That keeps same-named types from
-  /// SGroups and SInternalNumbers from becoming ambiguous.
+  /// From here on, the SUsers types follow the same pattern, and every signature spells out the full
+  /// namespace. That keeps same-named types from SGroups and SInternalNumbers from becoming
+  /// ambiguous.
   /// </summary>
   internal static SConfigStore.SUsers.CMUserSituationEntry* vib(SConfigStore.SUsers.CMUserSituationEntry* o, SConfigStore.SUsers.CMUserSituationEntry* r)
     {
