@@ -1,7 +1,7 @@
 using System;
 
-// Copies a number (the first argument, 42 when none is given) from one user entry into another,
-// once through an SUsers helper of Module1.cs and once through an SIppbxServer Assign of Module1.2.cs.
+// Copies a number (the first argument, 42 when none is given) from one user entry into another, once
+// through an SUsers helper of Module1.cs and once through an SIppbxServer Assign of Module1.Assign.cs.
 long value = args.Length > 0 ? long.Parse(args[0]) : 42;
 
 unsafe
